@@ -1,0 +1,8 @@
+namespace Microsoft.Tools.WindowsInstallerXml
+{
+	using System.Resources;
+
+	public class PcaVerboses
+	{
+	}
+}
