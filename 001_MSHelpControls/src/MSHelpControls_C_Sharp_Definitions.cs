@@ -403,6 +403,11 @@ namespace MSHelpControls
       HxFontExternal = 1,
    }
 
+   [ComImport, Guid("314111C4-A502-11D2-BBCA-00C04F8EC294"), CoClass(typeof(HxIndexCtrlClass))]
+   public interface HxIndexCtrl : IHxIndexView, IHxIndexViewEvents_Event
+   {
+   }
+
    /// <summary>
    /// The event interface is named in the null-separated list format that ComSourceInterfaces
    /// expects.
@@ -428,6 +433,10 @@ namespace MSHelpControls
       [SpecialName]
       [DispId(-512), TypeLibFunc((short)12)]
       public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont ppFont);
+
+      public virtual extern event IHxIndexViewEvents_ItemClickEventHandler ItemClick;
+
+      public virtual extern event IHxIndexViewEvents_ItemSelectEventHandler ItemSelect;
    }
 
    /// <summary>
@@ -456,6 +465,11 @@ namespace MSHelpControls
       HxMousePointer_Custom = 99,
    }
 
+   [ComImport, Guid("314111B9-A502-11D2-BBCA-00C04F8EC294"), CoClass(typeof(HxTocCtrlClass))]
+   public interface HxTocCtrl : IHxTreeView, IHxTreeViewEvents_Event
+   {
+   }
+
    [Guid("314111B8-A502-11D2-BBCA-00C04F8EC294"), TypeLibType((short)2), ClassInterface((short)0), ComSourceInterfaces("MSHelpControls.IHxTreeViewEvents\0\0")]
    [ComImport]
    public class HxTocCtrlClass : IHxTreeView, HxTocCtrl, IHxTreeViewEvents_Event
@@ -472,6 +486,10 @@ namespace MSHelpControls
       /// </summary>
       [DispId(4101)]
       public virtual extern void Synchronize([In, MarshalAs(UnmanagedType.BStr)] string bstrURL);
+
+      public virtual extern event IHxTreeViewEvents_NodeClickEventHandler NodeClick;
+
+      public virtual extern event IHxTreeViewEvents_NodeRightClickEventHandler NodeRightClick;
    }
 
    [Guid("314111C0-A502-11D2-BBCA-00C04F8EC294")]
@@ -538,12 +556,18 @@ namespace MSHelpControls
    /// wrapper.
    /// </summary>
    [ComVisible(false)]
-   [TypeLibType((short)16)]
    public delegate void IHxIndexViewEvents_ItemClickEventHandler([In] int iItem);
 
    [ComVisible(false)]
-   [TypeLibType((short)16)]
    public delegate void IHxIndexViewEvents_ItemSelectEventHandler([In] int iItem);
+
+   [ComEventInterface(typeof(IHxIndexViewEvents), typeof(IHxIndexViewEvents_EventProvider)), ComVisible(false)]
+   public interface IHxIndexViewEvents_Event
+   {
+      event IHxIndexViewEvents_ItemClickEventHandler ItemClick;
+
+      event IHxIndexViewEvents_ItemSelectEventHandler ItemSelect;
+   }
 
    [TypeLibType((short)4304), Guid("314111B9-A502-11D2-BBCA-00C04F8EC294")]
    [ComImport]
@@ -572,10 +596,16 @@ namespace MSHelpControls
    }
 
    [ComVisible(false)]
-   [TypeLibType((short)16)]
    public delegate void IHxTreeViewEvents_NodeClickEventHandler(int hNode);
 
    [ComVisible(false)]
-   [TypeLibType((short)16)]
    public delegate void IHxTreeViewEvents_NodeRightClickEventHandler(int hNode, int x, int y);
+
+   [ComEventInterface(typeof(IHxTreeViewEvents), typeof(IHxTreeViewEvents_EventProvider)), ComVisible(false)]
+   public interface IHxTreeViewEvents_Event
+   {
+      event IHxTreeViewEvents_NodeClickEventHandler NodeClick;
+
+      event IHxTreeViewEvents_NodeRightClickEventHandler NodeRightClick;
+   }
 }
