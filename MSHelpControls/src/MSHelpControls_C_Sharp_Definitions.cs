@@ -412,7 +412,7 @@ namespace MSHelpControls
    /// The event interface is named in the null-separated list format that ComSourceInterfaces
    /// expects.
    /// </summary>
-   [ComImport, Guid("314111C6-A502-11D2-BBCA-00C04F8EC294"), TypeLibType((short)2), ClassInterface((short)0), ComSourceInterfaces("MSHelpControls.IHxIndexViewEvents\0\0")]
+   [ComImport, Guid("314111C6-A502-11D2-BBCA-00C04F8EC294"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSHelpControls.IHxIndexViewEvents\0\0")]
    public class HxIndexCtrlClass : IHxIndexView, HxIndexCtrl, IHxIndexViewEvents_Event
    {
       [DispId(16386)]
@@ -431,7 +431,7 @@ namespace MSHelpControls
       /// let_Font is the property-put accessor for the stock Font property, DISPID_FONT (-512).
       /// </summary>
       [SpecialName]
-      [DispId(-512), TypeLibFunc((short)12)]
+      [DispId(-512), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
       public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont ppFont);
 
       public virtual extern event IHxIndexViewEvents_ItemClickEventHandler ItemClick;
@@ -470,7 +470,7 @@ namespace MSHelpControls
    {
    }
 
-   [Guid("314111B8-A502-11D2-BBCA-00C04F8EC294"), TypeLibType((short)2), ClassInterface((short)0), ComSourceInterfaces("MSHelpControls.IHxTreeViewEvents\0\0")]
+   [Guid("314111B8-A502-11D2-BBCA-00C04F8EC294"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSHelpControls.IHxTreeViewEvents\0\0")]
    [ComImport]
    public class HxTocCtrlClass : IHxTreeView, HxTocCtrl, IHxTreeViewEvents_Event
    {
@@ -478,7 +478,7 @@ namespace MSHelpControls
       public virtual extern void Refresh();
 
       [SpecialName]
-      [DispId(-512), TypeLibFunc((short)12)]
+      [DispId(-512), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit)]
       public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont ppFont);
 
       /// <summary>
@@ -515,7 +515,7 @@ namespace MSHelpControls
       HxTreeStyle_TreelinesPlusMinusPictureText = 7,
    }
 
-   [Guid("314111C4-A502-11D2-BBCA-00C04F8EC294"), TypeLibType((short)4288)]
+   [Guid("314111C4-A502-11D2-BBCA-00C04F8EC294"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
    [ComImport]
    public interface IHxIndexView
    {
@@ -529,7 +529,7 @@ namespace MSHelpControls
       void Refresh();
 
       [SpecialName]
-      [TypeLibFunc((short)12), DispId(-512)]
+      [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit), DispId(-512)]
       void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont ppFont);
    }
 
@@ -537,7 +537,7 @@ namespace MSHelpControls
    /// A dispatch-only interface, so the control reaches the sink by DispId; the DispIds, not the
    /// order of members, must match the control's events.
    /// </summary>
-   [Guid("314111DF-A502-11D2-BBCA-00C04F8EC294"), TypeLibType((short)4096), InterfaceType((short)2)]
+   [Guid("314111DF-A502-11D2-BBCA-00C04F8EC294"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
    [ComImport]
    public interface IHxIndexViewEvents
    {
@@ -569,7 +569,7 @@ namespace MSHelpControls
       event IHxIndexViewEvents_ItemSelectEventHandler ItemSelect;
    }
 
-   [TypeLibType((short)4304), Guid("314111B9-A502-11D2-BBCA-00C04F8EC294")]
+   [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("314111B9-A502-11D2-BBCA-00C04F8EC294")]
    [ComImport]
    public interface IHxTreeView
    {
@@ -577,14 +577,14 @@ namespace MSHelpControls
       void Refresh();
 
       [SpecialName]
-      [TypeLibFunc((short)12), DispId(-512)]
+      [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FRequestEdit), DispId(-512)]
       void let_Font([In, MarshalAs(UnmanagedType.Interface)] stdole.StdFont ppFont);
 
       [DispId(4101)]
       void Synchronize([In, MarshalAs(UnmanagedType.BStr)] string bstrURL);
    }
 
-   [TypeLibType((short)4096), Guid("314111BB-A502-11D2-BBCA-00C04F8EC294"), InterfaceType((short)2)]
+   [TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("314111BB-A502-11D2-BBCA-00C04F8EC294"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
    [ComImport]
    public interface IHxTreeViewEvents
    {
